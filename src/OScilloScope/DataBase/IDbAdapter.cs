@@ -1,0 +1,9 @@
+namespace MotionStudio.OscilloScope.DataBase
+{
+    public interface IDbAdapter
+    {
+        string Path { get; set; }
+
+        DbModel Load();
+    }
+}

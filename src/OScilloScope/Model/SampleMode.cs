@@ -1,0 +1,7 @@
+namespace MotionStudio.OscilloScope.Model
+{
+    public enum SampleMode
+    {
+        Slow
+    }
+}
