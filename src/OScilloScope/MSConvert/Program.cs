@@ -1,5 +1,6 @@
 using System;
 using MotionStudio.OscilloScope.DataBase;
+using MotionStudio.OscilloScope.Model;
 using System.IO;
 
 namespace MSConvert
@@ -32,7 +33,7 @@ namespace MSConvert
                     adapter.Path = fileName;
                     DbModel convertModel = adapter.Load();
 
-                    convertModel.SampleMode = MotionStudio.OscilloScope.Model.SampleMode.Slow;
+                    convertModel.SampleMode = SampleMode.Slow;
                     CommonDbAdapter newAdapter = new CommonDbAdapter();
                     newAdapter.Path = Path.ChangeExtension(fileName, newAdapter.Extension);
                     newAdapter.Save(convertModel);
